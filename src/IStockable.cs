@@ -1,0 +1,10 @@
+/*
+ * Declares one Stock method, which StoreItem implements as an empty virtual.
+ */
+namespace GameChallenge
+{
+    interface IStockable
+    {
+        void Stock();
+    }
+}
