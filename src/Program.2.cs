@@ -692,6 +692,7 @@ namespace GameChallenge
             if (empty == 0)
             {
                 Console.Clear();
+                openedStore.DisplayWeapons();
                 Console.WriteLine("Your stock of weapons is currently full\r\n\r\n");
                 Console.WriteLine("Please press enter to continue");
                 do
@@ -701,6 +702,7 @@ namespace GameChallenge
             }
             else
             {
+                openedStore.DisplayWeapons();
                 Console.WriteLine("You currently have " + empty + " empty spaces for weapons, would you like to restock?\r\nThis will cost you 100 currency vouchers per item.\r\n\r\n");
                 int reStock = Menu(yesNo);
                 int stocked = 0;
@@ -752,6 +754,7 @@ namespace GameChallenge
             if (empty == 0)
             {
                 Console.Clear();
+                openedStore.DisplayArmor();
                 Console.WriteLine("Your stock of armor is currently full\r\n\r\n");
                 Console.WriteLine("Please press enter to continue");
                 do
@@ -761,6 +764,7 @@ namespace GameChallenge
             }
             else
             {
+                openedStore.DisplayArmor();
                 Console.WriteLine("You currently have " + empty + " empty spaces for armor, would you like to restock?\r\nThis will cost you 65 currency vouchers per item.\r\n\r\n");
                 int reStock = Menu(yesNo);
                 int stocked = 0;
@@ -812,6 +816,7 @@ namespace GameChallenge
             if (empty == 0)
             {
                 Console.Clear();
+                openedStore.DisplayTrinkets();
                 Console.WriteLine("Your stock of trinkets is currently full\r\n\r\n");
                 Console.WriteLine("Please press enter to continue");
                 do
@@ -821,6 +826,7 @@ namespace GameChallenge
             }
             else
             {
+                openedStore.DisplayTrinkets();
                 Console.WriteLine("You currently have " + empty + " empty spaces for trinkets, would you like to restock?\r\nThis will cost you 30 currency vouchers per item.\r\n\r\n");
                 int reStock = Menu(yesNo);
                 int stocked = 0;
@@ -872,6 +878,7 @@ namespace GameChallenge
             if (empty == 0)
             {
                 Console.Clear();
+                openedStore.DisplayPotions();
                 Console.WriteLine("Your stock of potions is currently full\r\n\r\n");
                 Console.WriteLine("Please press enter to continue");
                 do
@@ -881,6 +888,7 @@ namespace GameChallenge
             }
             else
             {
+                openedStore.DisplayPotions();
                 Console.WriteLine("You currently have " + empty + " empty spaces for potions, would you like to restock?\r\nThis will cost you 20 currency vouchers per item.\r\n\r\n");
                 int reStock = Menu(yesNo);
                 int stocked = 0;
@@ -932,6 +940,7 @@ namespace GameChallenge
             if (empty == 0)
             {
                 Console.Clear();
+                openedStore.DisplayFood();
                 Console.WriteLine("Your stock of food is currently full\r\n\r\n");
                 Console.WriteLine("Please press enter to continue");
                 do
@@ -941,6 +950,7 @@ namespace GameChallenge
             }
             else
             {
+                openedStore.DisplayFood();
                 Console.WriteLine("You currently have " + empty + " empty spaces for food, would you like to restock?\r\nThis will cost 10 currency vouchers per item.\r\n\r\n");
                 int reStock = Menu(yesNo);
                 int stocked = 0;

@@ -11,7 +11,7 @@ namespace GameChallenge.Tests
 {
     record Item(string Number, string Name, int Price, string HeroType);
 
-    record Sale(Item Item, int SecondsLeftBefore, int SecondsLeftAfter);
+    record Sale(Item Item, int SecondsLeftBefore, int SecondsLeftAfter, List<Item> Listed);
 
     // Plays the built GameChallenge.exe under mono in a tall tmux pane on a socket of its own:
     // keys go in with send-keys, the screen comes back with capture-pane.
@@ -164,7 +164,7 @@ namespace GameChallenge.Tests
                     var answer = Pick(fit.Number);
                     if (!answer.Contains("You have successfully sold " + fit.Name + " to "))
                         throw new XunitException("Sale refused:\n" + answer);
-                    return new Sale(fit, SecondsLeft(shop), SecondsLeft(Continue()));
+                    return new Sale(fit, SecondsLeft(shop), SecondsLeft(Continue()), items);
                 }
                 Pick(items[0].Number);
                 Continue();

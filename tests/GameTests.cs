@@ -122,7 +122,7 @@ namespace GameChallenge.Tests
             using var game = new Game();
             game.Start();
             game.OpenShop();
-            var earned = Enumerable.Range(0, 5).Sum(section => game.SellIn(section).Item.Price);
+            var sales = Enumerable.Range(0, 5).Select(game.SellIn).ToList();
             game.GoBack();
             game.Keys("Down", "Enter");
             game.Wait("-Weapons", "-Go Back");
@@ -139,6 +139,7 @@ namespace GameChallenge.Tests
             }
 
             var words = new[] { "weapons", "armor", "trinkets", "potions", "food" };
+            var listed = new[] { "weapon", "armor", "trinket", "potions", "food" };
             var costs = new[] { 100, 65, 30, 20, 10 };
             Check(0, "1 empty spaces for weapons", "100 currency vouchers per item", "-No");
             game.Keys("Down", "Enter");
@@ -146,18 +147,24 @@ namespace GameChallenge.Tests
             Done();
             for (var section = 0; section < 5; section++)
             {
-                Check(section, "1 empty spaces for " + words[section], costs[section] + " currency vouchers per item", "-No");
+                var offer = Check(section, "1 empty spaces for " + words[section], costs[section] + " currency vouchers per item", "-No");
+                var inStock = sales[section].Listed.First(i => i.Number != sales[section].Item.Number);
+                Assert.Contains("Name: " + inStock.Name + "\n", offer);
+                Assert.Equal(4, Regex.Matches(offer, "Compatable Hero Type:").Count);
+                Assert.Contains("There are currently 1 in the " + listed[section] + " section of your store.", offer);
                 game.Keys("Enter");
                 game.Wait("You have restocked your " + words[section] + " by adding 1 ");
                 Done();
-                Check(section, "Your stock of " + words[section] + " is currently full");
+                var full = Check(section, "Your stock of " + words[section] + " is currently full");
+                Assert.Equal(5, Regex.Matches(full, "Compatable Hero Type:").Count);
+                Assert.Contains("There are currently 0 in the " + listed[section] + " section of your store.", full);
                 Done();
             }
 
             game.Keys("Up", "Enter");
             game.Wait("-Open Shop", "-Exit");
             game.Keys("Down", "Down", "Enter");
-            game.Wait("You have made $" + (earned - costs.Sum()) + " by selling 5 items.");
+            game.Wait("You have made $" + (sales.Sum(sale => sale.Item.Price) - costs.Sum()) + " by selling 5 items.");
         }
 
         [Fact]
