@@ -151,6 +151,15 @@ namespace GameChallenge.Tests
             return farewell;
         }
 
+        // On a sale screen, picks the first item listed whatever the answer, then turns the customer away.
+        public string Leave(List<Item> items)
+        {
+            Pick(items[0].Number);
+            Continue();
+            TurnAway();
+            return Screen();
+        }
+
         // From the shop's menu, turns customers away until one can buy an item of the section, and sells it.
         public Sale SellIn(int section)
         {
@@ -166,10 +175,7 @@ namespace GameChallenge.Tests
                         throw new XunitException("Sale refused:\n" + answer);
                     return new Sale(fit, SecondsLeft(shop), SecondsLeft(Continue()), items);
                 }
-                Pick(items[0].Number);
-                Continue();
-                TurnAway();
-                shop = Screen();
+                shop = Leave(items);
             }
             throw new XunitException("No customer could buy a " + Sections[section]);
         }

@@ -11,7 +11,7 @@ namespace GameChallenge.Tests
         public void StartWaitsForEnterThenShowsTheMainMenuWithTheTimeLeft()
         {
             using var game = new Game();
-            game.Keys("x", "Down", "Spacebar");
+            game.Keys("x", "Down", "Space");
             Thread.Sleep(500);
             Assert.DoesNotContain("-Open Shop", game.Screen());
 
@@ -67,10 +67,7 @@ namespace GameChallenge.Tests
                 var dear = weapons.FirstOrDefault(i => i.HeroType == Game.HeroType(shop) && i.Price > Game.Number(shop, "Currency Available"));
                 if (other == null || dear == null)
                 {
-                    game.Pick("1");
-                    game.Continue();
-                    game.TurnAway();
-                    shop = game.Screen();
+                    shop = game.Leave(weapons);
                     continue;
                 }
                 game.Type("9");
