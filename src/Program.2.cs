@@ -159,7 +159,7 @@ namespace GameChallenge
                 }
                 Console.SetCursorPosition(0, holder);
             }
-            return cursor;
+            return forLoop ? cursor : -1;             //If curfew was reached before enter was pressed, nothing is chosen.
         }
 
 
