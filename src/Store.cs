@@ -101,7 +101,7 @@ namespace GameChallenge
                {emptyArmorSpots++;}               
            }
            // The tally is printed after all items, so it appears below the section's listing.
-           System.Console.WriteLine("There are currently " + emptyArmorSpots + " in the armor section of your store.");
+           System.Console.WriteLine("There are currently " + emptyArmorSpots + " empty spaces in the armor section of your store.");
        }
        public void DisplayWeapons()
        {
@@ -116,7 +116,7 @@ namespace GameChallenge
                else
                { emptyWeaponSpots++; }
            }
-           System.Console.WriteLine("There are currently " + emptyWeaponSpots + " in the weapon section of your store.");
+           System.Console.WriteLine("There are currently " + emptyWeaponSpots + " empty spaces in the weapon section of your store.");
        }
        public void DisplayTrinkets()
        {
@@ -131,7 +131,7 @@ namespace GameChallenge
                else
                { emptyTrinketSpots++; }
            }
-           System.Console.WriteLine("There are currently " + emptyTrinketSpots + " in the trinket section of your store.");
+           System.Console.WriteLine("There are currently " + emptyTrinketSpots + " empty spaces in the trinket section of your store.");
        }
        public void DisplayPotions()
        {
@@ -146,7 +146,7 @@ namespace GameChallenge
                else
                { emptyPotionSpots++; }
            }
-           System.Console.WriteLine("There are currently " + emptyPotionSpots + " in the potions section of your store.");
+           System.Console.WriteLine("There are currently " + emptyPotionSpots + " empty spaces in the potions section of your store.");
        }
        public void DisplayFood()
        {
@@ -161,7 +161,7 @@ namespace GameChallenge
                else
                {emptyFoodSpots++; }
            }
-           System.Console.WriteLine("There are currently " + emptyFoodSpots + " in the food section of your store.");
+           System.Console.WriteLine("There are currently " + emptyFoodSpots + " empty spaces in the food section of your store.");
        }
     }
 }

@@ -148,13 +148,13 @@ namespace GameChallenge.Tests
                 var inStock = sales[section].Listed.First(i => i.Number != sales[section].Item.Number);
                 Assert.Contains("Name: " + inStock.Name + "\n", offer);
                 Assert.Equal(4, Regex.Matches(offer, "Compatable Hero Type:").Count);
-                Assert.Contains("There are currently 1 in the " + listed[section] + " section of your store.", offer);
+                Assert.Contains("There are currently 1 empty spaces in the " + listed[section] + " section of your store.", offer);
                 game.Keys("Enter");
                 game.Wait("You have restocked your " + words[section] + " by adding 1 ");
                 Done();
                 var full = Check(section, "Your stock of " + words[section] + " is currently full");
                 Assert.Equal(5, Regex.Matches(full, "Compatable Hero Type:").Count);
-                Assert.Contains("There are currently 0 in the " + listed[section] + " section of your store.", full);
+                Assert.Contains("There are currently 0 empty spaces in the " + listed[section] + " section of your store.", full);
                 Done();
             }
 
