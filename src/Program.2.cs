@@ -270,6 +270,7 @@ namespace GameChallenge
                 catch (Exception)
                 {
                     Console.WriteLine("You have not made a valid selection");
+                    continue;                                       //Asks again, the range check below would repeat the message.
                 }
 
                 if (sellWeapon == 0 || sellWeapon == 1 || sellWeapon == 2 || sellWeapon == 3 || sellWeapon == 4)
@@ -349,6 +350,7 @@ namespace GameChallenge
                 catch (Exception)
                 {
                     Console.WriteLine("You have not made a valid selection");
+                    continue;                                       //Asks again, the range check below would repeat the message.
                 }
 
                 if (sellArmor == 0 || sellArmor == 1 || sellArmor == 2 || sellArmor == 3 || sellArmor == 4)
@@ -427,6 +429,7 @@ namespace GameChallenge
                 catch (Exception)
                 {
                     Console.WriteLine("You have not made a valid selection");
+                    continue;                                       //Asks again, the range check below would repeat the message.
                 }
 
                 if (sellTrinket == 0 || sellTrinket == 1 || sellTrinket == 2 || sellTrinket == 3 || sellTrinket == 4)
@@ -505,6 +508,7 @@ namespace GameChallenge
                 catch (Exception)
                 {
                     Console.WriteLine("You have not made a valid selection");
+                    continue;                                       //Asks again, the range check below would repeat the message.
                 }
 
                 if (sellPotion == 0 || sellPotion == 1 || sellPotion == 2 || sellPotion == 3 || sellPotion == 4)
@@ -583,6 +587,7 @@ namespace GameChallenge
                 catch (Exception)
                 {
                     Console.WriteLine("You have not made a valid selection");
+                    continue;                                       //Asks again, the range check below would repeat the message.
                 }
 
                 if (sellFood == 0 || sellFood == 1 || sellFood == 2 || sellFood == 3 || sellFood == 4)
