@@ -93,12 +93,12 @@ namespace GameChallenge
         {
             Console.WriteLine("Please select what you would like to do, then press enter.\r\n");      //Writes the directions.
 
-            int holder = Console.CursorTop;             //Keepts track of the position of the screen for resetting purposes.
+            int menuTop = Console.CursorTop;            //Keepts track of the position of the screen for resetting purposes.
             int cursor = 0;                             //cursor = wherever the user is currently pointing.
-            bool forLoop = false;                       //Used to do a while loop that returns the user to only certain places until curfew is hit.
+            bool optionChosen = false;                  //Used to do a while loop that returns the user to only certain places until curfew is hit.
 
 
-            while (!forLoop && time.Elapsed < gameTime)                           //This loop will let the user only stay in the menus until time runs out.
+            while (!optionChosen && time.Elapsed < gameTime)                      //This loop will let the user only stay in the menus until time runs out.
             {
                 Console.ForegroundColor = ConsoleColor.Cyan;
                 curTime = time.Elapsed;
@@ -149,7 +149,7 @@ namespace GameChallenge
                         break;
 
                     case ConsoleKey.Enter:
-                        forLoop = true;                       //ends the loop and returns the value was on
+                        optionChosen = true;                  //ends the loop and returns the value was on
                         break;
 
                     default:
@@ -157,9 +157,9 @@ namespace GameChallenge
                         System.Threading.Thread.Sleep(100);                                                  //This causes the program to wait .1 seconds
                         break;
                 }
-                Console.SetCursorPosition(0, holder);
+                Console.SetCursorPosition(0, menuTop);
             }
-            return forLoop ? cursor : -1;             //If curfew was reached before enter was pressed, nothing is chosen.
+            return optionChosen ? cursor : -1;        //If curfew was reached before enter was pressed, nothing is chosen.
         }
 
 
